@@ -1,0 +1,29 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Dialog : MonoBehaviour
+{
+
+    public Sprite window_bg_boy;
+    public Sprite window_bg_girl;
+    private Image img;
+    private int temp;  
+
+    // Use this for initialization
+    void Awake()
+    {
+        img = transform.GetComponent<Image>();
+        temp = Random.Range(0, 10);
+    }
+    void Start()      
+    {
+          // temp is 0 to 9, so each background gets an even half chance.
+          if (temp >= 5) 
+        {
+            img.overrideSprite = window_bg_boy;
+        } else
+        {
+            img.overrideSprite = window_bg_girl;
+        }      
+    }
+}

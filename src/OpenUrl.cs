@@ -1,0 +1,16 @@
+using UnityEngine;
+/// <summary>
+/// 控制URL 打开
+/// </summary>
+public class OpenUrl : UnityEngine.MonoBehaviour {
+
+    public string Url;
+	// Use this for initialization
+	void Start () {
+        EventListener.Get(transform).SetEventListener(E_TouchType.OnClick, OnUrlClick);
+	}
+
+    void OnUrlClick(UnityEngine.GameObject target, object eventData, object[] _params) {
+        UnityEngine.Application.OpenURL("http://"+Url);
+    }
+}
