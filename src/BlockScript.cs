@@ -4,15 +4,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
-public enum BlockMoveDir
-{
-    LEFT,
-    RIGHT,
-    UP,
-    DOWN,
-    STAY
-}
-
 /// <summary>
 /// Grid cell that owns this tile. Row 0 is the top row, because an UP swap targets rowIndex - 1.
 /// </summary>

@@ -40,6 +40,4 @@ public partial class LevelVectoryManager
         return result;
     }
     #endregion
-
-    static LevelVectoryManager instance = null;
 }

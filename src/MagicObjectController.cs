@@ -1,5 +1,4 @@
 using UnityEngine;
-using TwoPoints;
 using System;
 
 public class MagicObjectController {
@@ -79,7 +78,7 @@ public class MagicObjectController {
     public bool GetBoom() {
         return isBoom;
     }
-    public void SetBoom(bool temp) {
+    public void SetBoom(bool temp = true) {
         isBoom = temp;
     }
 
