@@ -228,6 +228,18 @@ public class GameLogicController : MonoBehaviour {
     }
 
     /// <summary>
+    /// 交换两个方块的行列及其在池子中的位置
+    /// </summary>
+    public void ExchageBlocks (BlockScript b1, BlockScript b2) {
+        int row = b1.rowIndex, col = b1.colIndex;
+        b1.rowIndex = b2.rowIndex;
+        b1.colIndex = b2.colIndex;
+        b2.rowIndex = row;
+        b2.colIndex = col;
+        RefreshBlocksArray (ref blocks_array[b1.rowIndex, b1.colIndex], ref blocks_array[b2.rowIndex, b2.colIndex]);
+    }
+
+    /// <summary>
     /// 动态更新彼此方块的坐标位置
     /// </summary>
     public void RefreshAllBlocksPosition () {
