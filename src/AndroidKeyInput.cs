@@ -43,7 +43,7 @@ public class AndroidKeyInput : MonoBehaviour
             {
                 Application.Quit();
             }
-            else if (!string.IsNullOrEmpty(back_scene))
+            else
             {
                 MadLevel.LoadLevelByName(back_scene);
             }

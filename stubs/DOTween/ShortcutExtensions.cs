@@ -30,7 +30,7 @@ namespace DG.Tweening
         {
             Vector3 from = Vector3.zero;
             return new Tweener(target, duration, () => from = target.localPosition,
-                e => target.localPosition = Lerp(from, endValue, e));
+                e => target.localPosition = Vector3.LerpUnclamped(from, endValue, e));
         }
 
         // Straight lines from the current position through each point, at constant speed along their length.
@@ -47,7 +47,7 @@ namespace DG.Tweening
                 total = 0f;
                 for (int i = 0; i < lengths.Length; i++)
                 {
-                    lengths[i] = Distance(points[i], points[i + 1]);
+                    lengths[i] = Vector3.Distance(points[i], points[i + 1]);
                     total += lengths[i];
                 }
             }, e =>
@@ -65,7 +65,7 @@ namespace DG.Tweening
                     i++;
                 }
                 float t = lengths[i] > 0f ? Mathf.Clamp01(distance / lengths[i]) : 1f;
-                target.localPosition = Lerp(points[i], points[i + 1], t);
+                target.localPosition = Vector3.LerpUnclamped(points[i], points[i + 1], t);
             });
         }
 
@@ -73,7 +73,7 @@ namespace DG.Tweening
         {
             Vector3 from = Vector3.one;
             return new Tweener(target, duration, () => from = target.localScale,
-                e => target.localScale = Lerp(from, endValue, e));
+                e => target.localScale = Vector3.LerpUnclamped(from, endValue, e));
         }
 
         public static Tweener DOScale(this Transform target, float endValue, float duration)
@@ -95,17 +95,6 @@ namespace DG.Tweening
         public static int DOKill(this Transform target, bool complete = false)
         {
             return TweenRunner.Kill(target, complete);
-        }
-
-        private static Vector3 Lerp(Vector3 a, Vector3 b, float t)
-        {
-            return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
-        }
-
-        private static float Distance(Vector3 a, Vector3 b)
-        {
-            float x = b.x - a.x, y = b.y - a.y, z = b.z - a.z;
-            return (float)System.Math.Sqrt(x * x + y * y + z * z);
         }
     }
 }
