@@ -144,11 +144,6 @@ namespace UnityEngine
             Print(" resumed");
         }
 
-        public void Stop()
-        {
-            isPlaying = false;
-        }
-
         void Print(string what)
         {
             if (clip != null)

@@ -29,18 +29,12 @@ namespace UnityEngine
     {
         None,
         Escape,
-        Return,
         KeypadEnter,
     }
 
     public static class Input
     {
         public static bool GetKeyUp(KeyCode key)
-        {
-            return Engine.keysUp.Contains(key);
-        }
-
-        public static bool GetKeyDown(KeyCode key)
         {
             return Engine.keysUp.Contains(key);
         }
@@ -54,11 +48,6 @@ namespace UnityEngine
         public static int GetInt(string key, int defaultValue = 0)
         {
             return values.TryGetValue(key, out object v) && v is int i ? i : defaultValue;
-        }
-
-        public static void SetInt(string key, int value)
-        {
-            values[key] = value;
         }
 
         public static string GetString(string key, string defaultValue = "")
