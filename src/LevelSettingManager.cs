@@ -21,11 +21,6 @@ public class LevelSettingManager
     //关卡方块数据
     public int[] AnalysislevelSettingJson(string levelName, TextAsset asset)
     {
-        if (asset == null)
-        {
-            Debug.LogError("LevelSetting asset is null");
-            return null;
-        }
         LevelSetting setting = JsonMapper.ToObject<LevelSetting>(asset.text);
         return GetLevelArray(setting, levelName);
     }
@@ -33,11 +28,6 @@ public class LevelSettingManager
     //女孩和邮箱的位置数据
     public int[] AnalysisGirlPositionJson(string levelName, TextAsset asset)
     {
-        if (asset == null)
-        {
-            Debug.LogError("GirlLevelSetting asset is null");
-            return null;
-        }
         GirlLevelSetting setting = JsonMapper.ToObject<GirlLevelSetting>(asset.text);
         return GetLevelArray(setting, levelName);
     }
@@ -45,10 +35,6 @@ public class LevelSettingManager
     // null when the level has no property (or no entry in the json).
     private int[] GetLevelArray(object setting, string levelName)
     {
-        if (setting == null || string.IsNullOrEmpty(levelName))
-        {
-            return null;
-        }
         PropertyInfo property = setting.GetType().GetProperty(levelName);
         if (property == null)
         {

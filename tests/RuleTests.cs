@@ -89,65 +89,27 @@ public class RuleTests : GameTest
         Assert.False(LevelVectoryManager.GetInstance().IsGameWin(81));
     }
 
+    /// <summary>level_44 is not shuffled; these 14 moves, a shortest way to its rule, win it.</summary>
     [Fact]
     public void Level44IsWonByMovingTiles()
     {
         Start("level_44");
-        string[] moves = Solve44();
-        Run(moves);
+        Run("drag block_5 -20 0",
+            "drag block_2 0 -20",
+            "drag block_1 20 0",
+            "drag block_5 0 20",
+            "drag block_7 0 20",
+            "drag block_8 -20 0",
+            "drag block_2 0 -20",
+            "drag block_1 0 -20",
+            "drag block_5 20 0",
+            "drag block_7 0 20",
+            "drag block_1 -20 0",
+            "drag block_2 0 20",
+            "drag block_8 20 0",
+            "drag block_6 20 0");
         Run("wait 11");
         Assert.True(Active("Letter"));
-    }
-
-    /// <summary>A shortest tile sequence (found by search over the real rule) that wins level 44 from its start.</summary>
-    static string[] Solve44()
-    {
-        var start = Enumerable.Range(0, 9).Select(i => Block(i).rowIndex * 3 + Block(i).colIndex).ToArray();
-        var seen = new System.Collections.Generic.Dictionary<string, (string, int)> { [string.Join(",", start)] = (null, -1) };
-        var queue = new System.Collections.Generic.Queue<int[]>();
-        queue.Enqueue(start);
-        int empty = 4;
-        while (queue.Count > 0)
-        {
-            int[] cells = queue.Dequeue();
-            if (Wins44(cells))
-            {
-                var path = new System.Collections.Generic.List<string>();
-                for (string key = string.Join(",", cells); seen[key].Item1 != null; key = seen[key].Item1)
-                {
-                    int tile = seen[key].Item2;
-                    int[] now = key.Split(',').Select(int.Parse).ToArray();
-                    int[] before = seen[key].Item1.Split(',').Select(int.Parse).ToArray();
-                    int dx = now[tile] % 3 - before[tile] % 3, dy = before[tile] / 3 - now[tile] / 3;
-                    path.Insert(0, "drag block_" + tile + " " + dx * 20 + " " + dy * 20);
-                }
-                return path.ToArray();
-            }
-            for (int tile = 0; tile < 9; tile++)
-            {
-                int a = cells[tile], e = cells[empty];
-                if (tile == empty || System.Math.Abs(a / 3 - e / 3) + System.Math.Abs(a % 3 - e % 3) != 1)
-                {
-                    continue;
-                }
-                int[] next = (int[])cells.Clone();
-                next[tile] = e;
-                next[empty] = a;
-                string key = string.Join(",", next);
-                if (!seen.ContainsKey(key))
-                {
-                    seen[key] = (string.Join(",", cells), tile);
-                    queue.Enqueue(next);
-                }
-            }
-        }
-        return new string[0];
-    }
-
-    static bool Wins44(int[] cells)
-    {
-        bool top = cells[0] == 0 && cells[7] == 1 && cells[5] == 2;
-        return top && (cells[2] == 5 && cells[6] == 7 && cells[8] == 8 || cells[2] == 7 && cells[6] == 4 && cells[8] == 5);
     }
 
     [Theory]

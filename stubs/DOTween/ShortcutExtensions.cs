@@ -92,9 +92,9 @@ namespace DG.Tweening
         }
 
         // Kills the tweens on this transform; with complete, they first jump to their end value.
-        public static int DOKill(this Transform target, bool complete = false)
+        public static void DOKill(this Transform target, bool complete = false)
         {
-            return TweenRunner.Kill(target, complete);
+            TweenRunner.Kill(target, complete);
         }
     }
 }

@@ -23,9 +23,8 @@ namespace DG.Tweening
         }
 
         // Kills the tweens on target, first jumping them to their end when complete is true.
-        internal static int Kill(UnityEngine.Object target, bool complete)
+        internal static void Kill(UnityEngine.Object target, bool complete)
         {
-            int count = 0;
             foreach (Tweener tween in tweens.ToArray())
             {
                 if (tween.killed || !ReferenceEquals(tween.target, target))
@@ -37,10 +36,8 @@ namespace DG.Tweening
                     tween.Complete();
                 }
                 tween.killed = true;
-                count++;
             }
             tweens.RemoveAll(t => t.killed);
-            return count;
         }
 
         void Update()
