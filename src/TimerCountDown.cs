@@ -39,7 +39,7 @@ public class TimerCountDown : MonoBehaviour
 
     void Update()
     {
-        if (is_pause || time_left <= 0)
+        if (is_pause || time_left <= 0 || GameWinController.Instance.GetIsTrophy())
         {
             return;
         }

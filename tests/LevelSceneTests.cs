@@ -126,6 +126,10 @@ public class LevelSceneTests : GameTest
         Assert.Equal(98, MagicObjectController.GetInstance().trophy_num);
         Run("click tools_button");
         Assert.False(Active("ToolsUI/background"));
+        Run("wait 181");
+        Assert.True(Active("Letter"));
+        Assert.False(Active("NoLetter"));
+        Assert.DoesNotContain("[sound] lost", Printed());
     }
 
     [Fact]
