@@ -130,6 +130,7 @@ public class StartUI : MonoBehaviour {
         {
             award_tip_succ.SetActive(false);
             award_tip_fail.SetActive(true);
+            ShowMasksBg();
             award_window.Show();
         }
     }

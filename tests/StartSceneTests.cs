@@ -62,6 +62,10 @@ public class StartSceneTests : GameTest
         {
             Assert.Equal(hammers.ToString(), Get<Text>("award_panel/Text").text);
         }
+        Assert.True(Active("mask_bg"));
+        Run("click mask_bg", "wait 0.5");
+        Assert.False(Active("award_panel"));
+        Assert.False(Active("mask_bg"));
     }
 
     [Fact]
