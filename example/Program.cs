@@ -6,6 +6,12 @@ public static class Program
 {
     public static void Main(string[] args)
     {
+        if (args.Length > 1)
+        {
+            string[] size = args[1].Split('x');
+            Screen.width = int.Parse(size[0]);
+            Screen.height = int.Parse(size[1]);
+        }
         Player.Start(args.Length > 0 ? args[0] : "Start");
         string line;
         while (!Engine.QuitRequested && (line = Console.ReadLine()) != null)
