@@ -22,12 +22,9 @@ public class MagicObjectController {
     }
     //根据情况，必要的时候 初始化数量
     public void InitValue() {
-        clock_num=PlayerPrefs.GetInt("t1");
-        hammer_num=PlayerPrefs.GetInt("t2");
-        trophy_num=PlayerPrefs.GetInt("t3");
-        clock_num=3;
-        hammer_num = 4;
-        trophy_num=5;
+        clock_num=PlayerPrefs.GetInt("t1", 3);
+        hammer_num=PlayerPrefs.GetInt("t2", 4);
+        trophy_num=PlayerPrefs.GetInt("t3", 5);
     }
     // 当第二次上来时初始化数量
     public void InitFirstValue(){
