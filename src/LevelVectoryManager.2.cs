@@ -23,9 +23,7 @@ public partial class LevelVectoryManager
         // Blocks 0 and 1 sit side by side in the top row, in the first two columns.
         if (current_list[0].rowIndex == 0 && current_list[0].colIndex == 0 && current_list[1].rowIndex == 0 && current_list[1].colIndex == 1)
         {
-            // Only block 3's row and block 0's column are read here. Since the enclosing branch
-            // already fixed block 0's column at 0, the second part always holds inside it.
-            if (current_list[3].rowIndex == 1 && current_list[0].colIndex == 0)
+            if (current_list[3].rowIndex == 1 && current_list[3].colIndex == 0)
             {
                 BlockScript blockScript = current_list[4];
                 block_list.Add(blockScript);
@@ -41,7 +39,7 @@ public partial class LevelVectoryManager
             }
             // Both this test and the one above can't be true at once, because block 3 has only one
             // row. So at most one pair of targets is set in this branch.
-            if (current_list[3].rowIndex == 2 && current_list[0].colIndex == 0)
+            if (current_list[3].rowIndex == 2 && current_list[3].colIndex == 0)
             {
                 BlockScript blockScript = current_list[4];
                 block_list.Add(blockScript);
@@ -85,7 +83,7 @@ public partial class LevelVectoryManager
         // block-3 test holds.
         if (current_list[0].rowIndex == 1 && current_list[0].colIndex == 0 && current_list[1].rowIndex == 1 && current_list[1].colIndex == 1)
         {
-            if (current_list[3].rowIndex == 2 && current_list[0].colIndex == 0)
+            if (current_list[3].rowIndex == 2 && current_list[3].colIndex == 0)
             {
                 BlockScript blockScript = current_list[4];
                 block_list.Add(blockScript);
@@ -487,9 +485,7 @@ public partial class LevelVectoryManager
         block_list.Clear();
         if (current_list[0].rowIndex == 0 && current_list[0].colIndex == 0 && current_list[1].rowIndex == 0 && current_list[1].colIndex == 1)
         {
-            // As in level 06, the column test reads block 0, which the outer condition already
-            // fixed at 0.
-            if (current_list[3].rowIndex == 1 && current_list[0].colIndex == 0)
+            if (current_list[3].rowIndex == 1 && current_list[3].colIndex == 0)
             {
                 BlockScript blockScript = current_list[4];
                 block_list.Add(blockScript);
@@ -503,7 +499,7 @@ public partial class LevelVectoryManager
                 List<Vector2> vector_pos_list1 = new List<Vector2>() { vector1 };
                 blockScript1.vectory_pos_list = vector_pos_list1;
             }
-            if (current_list[3].rowIndex == 2 && current_list[0].colIndex == 0)
+            if (current_list[3].rowIndex == 2 && current_list[3].colIndex == 0)
             {
                 BlockScript blockScript = current_list[4];
                 block_list.Add(blockScript);
@@ -542,7 +538,7 @@ public partial class LevelVectoryManager
         // Points are assigned even when the inner block-3 test fails and no targets are added.
         if (current_list[0].rowIndex == 1 && current_list[0].colIndex == 0 && current_list[1].rowIndex == 1 && current_list[1].colIndex == 1)
         {
-            if (current_list[3].rowIndex == 2 && current_list[0].colIndex == 0)
+            if (current_list[3].rowIndex == 2 && current_list[3].colIndex == 0)
             {
                 BlockScript blockScript = current_list[4];
                 block_list.Add(blockScript);

@@ -139,9 +139,7 @@ public partial class LevelVectoryManager {
 		//逆时针设置坐标
 		if(t_block_scripts[0].rowIndex == 0 && t_block_scripts[0].colIndex == 0  && t_block_scripts[1].rowIndex == 0 && t_block_scripts[1].colIndex == 1)
 		{
-			// The test reads block 3's row together with block 0's column, which the outer
-			// condition has already fixed at 0.
-			if(t_block_scripts[3].rowIndex == 1 && t_block_scripts[0].colIndex == 0)
+			if(t_block_scripts[3].rowIndex == 1 && t_block_scripts[3].colIndex == 0)
 			{
 				BlockScript t_script = t_block_scripts[4];
 				block_list.Add(t_script);
@@ -158,7 +156,7 @@ public partial class LevelVectoryManager {
 				t_script1.vectory_pos_list = t_pos1;
 			}
 
-			if(t_block_scripts[3].rowIndex == 2 && t_block_scripts[0].colIndex == 0)
+			if(t_block_scripts[3].rowIndex == 2 && t_block_scripts[3].colIndex == 0)
 			{
 				BlockScript t_script = t_block_scripts[4];
 				block_list.Add(t_script);
@@ -195,7 +193,7 @@ public partial class LevelVectoryManager {
 		// points change.
 		if(t_block_scripts[0].rowIndex == 1 && t_block_scripts[0].colIndex == 0 && t_block_scripts[1].rowIndex == 1 && t_block_scripts[1].colIndex == 1)
 		{
-			if(t_block_scripts[3].rowIndex == 2 && t_block_scripts[0].colIndex == 0){
+			if(t_block_scripts[3].rowIndex == 2 && t_block_scripts[3].colIndex == 0){
 				BlockScript t_script = t_block_scripts[4];
 				block_list.Add(t_script);
 				List<Vector2> t_pos = new List<Vector2>();

@@ -362,9 +362,7 @@ public partial class LevelVectoryManager    {
 
         if (block_script_list[0].rowIndex == 0 && block_script_list[0].colIndex == 0 && block_script_list[1].rowIndex == 0 && block_script_list[1].colIndex == 1)
         {
-            // This inner test reads block 0's column again, but the outer condition has already
-            // fixed it at 0. Only block 3's row decides between the inner branches here.
-            if (block_script_list[3].rowIndex == 1 && block_script_list[0].colIndex == 0)
+            if (block_script_list[3].rowIndex == 1 && block_script_list[3].colIndex == 0)
             {
                 BlockScript block_script = block_script_list[4];
                 block_list.Add(block_script);
@@ -378,7 +376,7 @@ public partial class LevelVectoryManager    {
                 List<Vector2> vectory_pos_list1 = new List<Vector2>() { vector21 };
                 block_script1.vectory_pos_list = vectory_pos_list1;
             }
-            else if (block_script_list[3].rowIndex == 2 && block_script_list[0].colIndex == 0)
+            else if (block_script_list[3].rowIndex == 2 && block_script_list[3].colIndex == 0)
             {
                 BlockScript block_script = block_script_list[4];
                 block_list.Add(block_script);
@@ -409,7 +407,7 @@ public partial class LevelVectoryManager    {
         {
             // This branch has only one inner case, for block 3 in row 2. With block 3 anywhere
             // else, block_list stays empty, but points is still assigned below.
-            if (block_script_list[3].rowIndex == 2 && block_script_list[0].colIndex == 0)
+            if (block_script_list[3].rowIndex == 2 && block_script_list[3].colIndex == 0)
             {
                 BlockScript block_script = block_script_list[4];
                 block_list.Add(block_script);
