@@ -20,6 +20,7 @@ public static class MonoBehaviourExtend {
 		}
 		if (t == null) {
 			Debug.LogError("GetOrAddCompoment Not Find GameObject at Path" + path);
+			return null;
 		}
 		T c = t.gameObject.GetComponent<T>();
 		if (c == null) {
