@@ -11,7 +11,7 @@ public class LoadUI : MonoBehaviour {
 	void Awake () {
         main_panel = this.transform.GetComponent<Transform>("UICamera/ScreenAdaptor/Canvas/Container/Panel");
         // Built paused and not auto-killed, so the same tween stays alive until the start button
-        // plays it.
+        // plays it; OnDestroy kills it.
         main_panel_tweener = main_panel.DOLocalMoveX(0, 0.5f).SetAutoKill(false).Pause();
 
         load_slider = this.transform.GetComponent<Slider>("UICamera/ScreenAdaptor/Canvas/Container/Panel/load_panel/load_slider");
@@ -49,5 +49,10 @@ public class LoadUI : MonoBehaviour {
 
     void OnDisable()
     {
+    }
+
+    void OnDestroy()
+    {
+        main_panel.DOKill();
     }
 }

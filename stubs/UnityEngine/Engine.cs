@@ -159,6 +159,18 @@ namespace UnityEngine
             }
         }
 
+        internal static void CallOnDestroy(GameObject go)
+        {
+            foreach (MonoBehaviour b in go.components.OfType<MonoBehaviour>().ToList())
+            {
+                Call(b, "OnDestroy");
+            }
+            foreach (Transform child in go.transform.children.ToList())
+            {
+                CallOnDestroy(child.gameObject);
+            }
+        }
+
         internal static void DropCoroutines()
         {
             coroutines.RemoveAll(co => co.owner.destroyed || !co.owner.gameObject.activeInHierarchy);

@@ -127,6 +127,7 @@ namespace UnityEngine
             }
             if (obj is GameObject go)
             {
+                Engine.CallOnDestroy(go);
                 go.transform.Detach();
                 go.MarkDestroyed();
             }
