@@ -161,13 +161,11 @@ namespace UnityEngine
 
         internal static void CallOnDestroy(GameObject go)
         {
-            foreach (MonoBehaviour b in go.components.OfType<MonoBehaviour>().ToList())
+            var all = new List<MonoBehaviour>();
+            Collect(go.transform, all);
+            foreach (MonoBehaviour b in all)
             {
                 Call(b, "OnDestroy");
-            }
-            foreach (Transform child in go.transform.children.ToList())
-            {
-                CallOnDestroy(child.gameObject);
             }
         }
 
