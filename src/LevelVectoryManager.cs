@@ -255,16 +255,15 @@ public partial class LevelVectoryManager
         block_list.Clear();
         var block1 = block_scripts[1];
         var block4 = block_scripts[4];
-        // block7 is the element at index 6 and block8 the element at index 7.
-        var block7 = block_scripts[6];
-        var block8 = block_scripts[7];
-       // The three layouts need block7 and block8 in different rows (2, 1 or 0), so at most one
+        var block6 = block_scripts[6];
+        var block7 = block_scripts[7];
+       // The three layouts need block6 and block7 in different rows (2, 1 or 0), so at most one
        // branch fills block_list. If none matches, the list stays empty and the level is not won,
        // and points keeps whatever the last matching check assigned.
-       bool isWin1 = block7.rowIndex == 2 && block7.colIndex == 0 && block8.rowIndex == 2 && block8.colIndex == 1;
+       bool isWin1 = block6.rowIndex == 2 && block6.colIndex == 0 && block7.rowIndex == 2 && block7.colIndex == 1;
         if(isWin1)
         {
-            // Read as (row, col), these targets lie outside row 2, where block7 and block8 were
+            // Read as (row, col), these targets lie outside row 2, where block6 and block7 were
             // just found. block4 gets the same two cells.
             block1.vectory_pos_list = new List<Vector2>()
             {
@@ -282,13 +281,13 @@ public partial class LevelVectoryManager
             // In every layout the walk ends at (18, 638). The first points follow the grid: x
             // -362, -2 and 358 go with columns 0, 1 and 2, and y 362, about 0 and -358 go with
             // rows 0, 1 and 2. With the pair in row 2, the path starts at (-362, -358), the cell
-            // block7 sits in.
+            // block6 sits in.
             points = new Vector3[3] {new Vector3(-362,-358,0), new Vector3(-2, -358, 0), new Vector3(18, 638, 0) };
 
 
         }
         // This is the same pair one row up. The targets (0,1) and (2,0) avoid (1,0) and (1,1).
-        bool isWin2 = block7.rowIndex == 1 && block7.colIndex == 0&& block8.rowIndex == 1 && block8.colIndex == 1;
+        bool isWin2 = block6.rowIndex == 1 && block6.colIndex == 0&& block7.rowIndex == 1 && block7.colIndex == 1;
         if (isWin2)
         {
             block1.vectory_pos_list = new List<Vector2>()
@@ -310,7 +309,7 @@ public partial class LevelVectoryManager
         }
 
         // With the pair in row 0, the path starts at y 362 and the targets move to rows 1 and 2.
-        bool isWin3 = block7.rowIndex == 0 && block7.colIndex == 0 && block8.rowIndex == 0 && block8.colIndex == 1;
+        bool isWin3 = block6.rowIndex == 0 && block6.colIndex == 0 && block7.rowIndex == 0 && block7.colIndex == 1;
         if (isWin3)
         {
             block1.vectory_pos_list = new List<Vector2>()
@@ -345,49 +344,49 @@ public partial class LevelVectoryManager
         List<BlockScript> block_scripts = GameWinController.Instance.GetBlockScriptList();
 
         block_list.Clear();
-        var block2 = block_scripts[1];
-        var block5 = block_scripts[4];
-        var block8 = block_scripts[7];
-        var block9 = block_scripts[8];
-        // Here block8 and block9 sit in columns 1 and 2, so each path starts at x 358 instead of
+        var block1 = block_scripts[1];
+        var block4 = block_scripts[4];
+        var block7 = block_scripts[7];
+        var block8 = block_scripts[8];
+        // Here block7 and block8 sit in columns 1 and 2, so each path starts at x 358 instead of
         // -362.
-        bool isWin1 = block8.rowIndex == 2 && block8.colIndex == 1 && block9.rowIndex == 2 && block9.colIndex == 2;
+        bool isWin1 = block7.rowIndex == 2 && block7.colIndex == 1 && block8.rowIndex == 2 && block8.colIndex == 2;
         if (isWin1)
         {
-            block2.vectory_pos_list = new List<Vector2>()
+            block1.vectory_pos_list = new List<Vector2>()
             {
                 new Vector2(0,1),
                 new Vector2(1,1),
             };
-            block5.vectory_pos_list = new List<Vector2>()
+            block4.vectory_pos_list = new List<Vector2>()
             {
                 new Vector2(0,1),
                 new Vector2(1,1),
             };
 
-            block_list.Add(block2);
-            block_list.Add(block5);
+            block_list.Add(block1);
+            block_list.Add(block4);
             points = new Vector3[3] { new Vector3(358, -356, 0), new Vector3(-2, -358, 0), new Vector3(18, 638, 0) };
 
 
         }
         // In the row 0 layout, the targets move down to (1,2) and (2,2).
-        bool isWin2 = block8.rowIndex == 0 && block8.colIndex == 1 && block9.rowIndex == 0 && block9.colIndex == 2;
+        bool isWin2 = block7.rowIndex == 0 && block7.colIndex == 1 && block8.rowIndex == 0 && block8.colIndex == 2;
         if (isWin2)
         {
-            block2.vectory_pos_list = new List<Vector2>()
+            block1.vectory_pos_list = new List<Vector2>()
             {
                 new Vector2(1,2),
                 new Vector2(2,2),
             };
-            block5.vectory_pos_list = new List<Vector2>()
+            block4.vectory_pos_list = new List<Vector2>()
             {
                 new Vector2(1,2),
                 new Vector2(2,2),
             };
 
-            block_list.Add(block2);
-            block_list.Add(block5);
+            block_list.Add(block1);
+            block_list.Add(block4);
             points = new Vector3[3] { new Vector3(358, 362, 0), new Vector3(-2, 362, 0), new Vector3(18, 638, 0) };
 
 
@@ -395,22 +394,22 @@ public partial class LevelVectoryManager
 
 
         // In the middle-row layout, the targets (0,1) and (2,2) skip row 1.
-        bool isWin3 = block8.rowIndex == 1 && block8.colIndex == 1 && block9.rowIndex == 1 && block9.colIndex == 2;
+        bool isWin3 = block7.rowIndex == 1 && block7.colIndex == 1 && block8.rowIndex == 1 && block8.colIndex == 2;
         if (isWin3)
         {
-            block2.vectory_pos_list = new List<Vector2>()
+            block1.vectory_pos_list = new List<Vector2>()
             {
                 new Vector2(0,1),
                 new Vector2(2,2),
             };
-            block5.vectory_pos_list = new List<Vector2>()
+            block4.vectory_pos_list = new List<Vector2>()
             {
                 new Vector2(0,1),
                 new Vector2(2,2),
             };
 
-            block_list.Add(block2);
-            block_list.Add(block5);
+            block_list.Add(block1);
+            block_list.Add(block4);
             points = new Vector3[3] { new Vector3(358, 2, 0), new Vector3(-2, 2, 0), new Vector3(18, 638, 0) };
 
         }
@@ -432,17 +431,16 @@ public partial class LevelVectoryManager
         block_list.Clear();
         var block0 = block_scripts[0];
         var block1 = block_scripts[1];
-        // block4 is the element at index 3.
-        var block4 = block_scripts[3];
+        var block3 = block_scripts[3];
         var block6 = block_scripts[6];
         var block7 = block_scripts[7];
         var block8 = block_scripts[8];
-        // Only block4's cell picks the layout. The three checks test different cells, so at most
+        // Only block3's cell picks the layout. The three checks test different cells, so at most
         // one matches.
-        bool isWin1 = block4.rowIndex == 1 && block4.colIndex == 0;
+        bool isWin1 = block3.rowIndex == 1 && block3.colIndex == 0;
         if (isWin1)
         {
-            // With block4 in row 1, block0 and block1 stay in row 0 and block6 to block8 fill row
+            // With block3 in row 1, block0 and block1 stay in row 0 and block6 to block8 fill row
             // 2, one cell each.
             block0.vectory_pos_list = new List<Vector2>()
             {
@@ -477,9 +475,9 @@ public partial class LevelVectoryManager
 
         }
 
-        // With block4 in row 2, block6 to block8 move up to row 1, and the path turns along row 1
+        // With block3 in row 2, block6 to block8 move up to row 1, and the path turns along row 1
         // instead of row 2.
-        bool isWin2 = block4.rowIndex == 2 && block4.colIndex == 2;
+        bool isWin2 = block3.rowIndex == 2 && block3.colIndex == 2;
         if (isWin2)
         {
             block0.vectory_pos_list = new List<Vector2>()
@@ -512,9 +510,9 @@ public partial class LevelVectoryManager
 
 
         }
-        // With block4 at (0,1), block0 and block1 move down to row 1, and the path's middle corner
+        // With block3 at (0,1), block0 and block1 move down to row 1, and the path's middle corner
         // is in row 1.
-        bool isWin3 = block4.rowIndex == 0 && block4.colIndex == 1;
+        bool isWin3 = block3.rowIndex == 0 && block3.colIndex == 1;
         if (isWin3)
         {
             block0.vectory_pos_list = new List<Vector2>()
