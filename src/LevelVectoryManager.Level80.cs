@@ -36,8 +36,7 @@ public partial class LevelVectoryManager
             // up to y 638.
             points = new Vector3[3] { new Vector3(358, -358, 0), new Vector3(-2, -358, 0), new Vector3(0, 638, 0) };
         }
-        bool result = IsAllBlockWin();
-        return result;
+        return IsAllBlockWin();
     }
     #endregion
 }

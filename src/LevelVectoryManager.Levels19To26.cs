@@ -72,9 +72,7 @@ public partial class LevelVectoryManager {
 
 		// The win result comes only from IsAllBlockWin(). A matching branch neither grants nor
 		// blocks the win, so a branch can fire on a layout that is not yet winning.
-		bool is_win = IsAllBlockWin();
-
-		return is_win;
+		return IsAllBlockWin();
 	}
 
 
@@ -121,9 +119,7 @@ public partial class LevelVectoryManager {
 			points = new Vector3[]{new Vector3(-362,362,0),new Vector3(358,362,0),new Vector3(366,638,0)};
 		}
 
-		bool is_win = IsAllBlockWin();
-
-		return is_win;
+		return IsAllBlockWin();
 	}
 
 	/// <summary>
@@ -151,9 +147,7 @@ public partial class LevelVectoryManager {
 			points = new Vector3[]{new Vector3(-2,362,0),new Vector3(358,362,0),new Vector3(366,638,0)};
 		}
 
-		bool is_win = IsAllBlockWin();
-
-		return is_win;
+		return IsAllBlockWin();
 	}
 
 	/// <summary>
@@ -196,9 +190,7 @@ public partial class LevelVectoryManager {
 			points = new Vector3[]{new Vector3(358,362,0),new Vector3(-362,362,0),new Vector3(-255,638,0)};
 		}
 
-		bool is_win = IsAllBlockWin();
-
-		return is_win;
+		return IsAllBlockWin();
 	}
 
 	/// <summary>
@@ -256,9 +248,7 @@ public partial class LevelVectoryManager {
 			points = new Vector3[]{new Vector3(358,2,0),new Vector3(-2,2,0),new Vector3(18,638,0)};
 		}
 
-		bool is_win = IsAllBlockWin();
-
-		return is_win;
+		return IsAllBlockWin();
 	}
 
 	/// <summary>
@@ -325,9 +315,7 @@ public partial class LevelVectoryManager {
 			points = new Vector3[]{new Vector3(-2,-358,0),new Vector3(-362,-358,0),new Vector3(-362,2,0),new Vector3(-2,2,0),new Vector3(-2,362,0),new Vector3(358,362,0),new Vector3(366,638,0)};
 		}
 
-		bool is_win = IsAllBlockWin();
-
-		return is_win;
+		return IsAllBlockWin();
 	}
 
 	/// <summary>
@@ -405,9 +393,7 @@ public partial class LevelVectoryManager {
 			points = new Vector3[]{new Vector3(-362,-358,0),new Vector3(358,-358,0),new Vector3(358,2,0),new Vector3(-2,2,0),new Vector3(0,638,0)};
 		}
 
-		bool is_win = IsAllBlockWin();
-
-		return is_win;
+		return IsAllBlockWin();
 	}
 
 	/// <summary>
@@ -466,8 +452,6 @@ public partial class LevelVectoryManager {
 			points = new Vector3[]{new Vector3(-2,-358,0),new Vector3(358,-358,0),new Vector3(366,638,0)};
 		}
 
-		bool is_win = IsAllBlockWin();
-
-		return is_win;
+		return IsAllBlockWin();
 	}
 }

@@ -50,8 +50,7 @@ public partial class LevelVectoryManager
         // the end point.
         points = new Vector3[1] { new Vector3(366, 638, 0) };
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     private bool IsWinLevel39()
@@ -110,8 +109,7 @@ public partial class LevelVectoryManager
             points = new Vector3[3] { new Vector3(-2, 362, 0), new Vector3(-362, 362, 0), new Vector3(-255, 638, 0) };
         }
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     private bool IsWinLevel40()
@@ -167,8 +165,7 @@ public partial class LevelVectoryManager
             points = new Vector3[3] { new Vector3(358, 2, 0), new Vector3(-362, 2, 0), new Vector3(-255, 638, 0) };
         }
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     private bool IsWinLevel41()
@@ -241,8 +238,7 @@ public partial class LevelVectoryManager
             points = new Vector3[3] { new Vector3(-2, 362, 0), new Vector3(358, 362, 0), new Vector3(366, 638, 0) };
         }
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -275,8 +271,7 @@ public partial class LevelVectoryManager
             points = new Vector3[3] { new Vector3(358, -358, 0), new Vector3(-2, -358, 0), new Vector3(0, 638, 0) };
         }
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     private bool IsWinLevel43()
@@ -350,8 +345,7 @@ public partial class LevelVectoryManager
             points = new Vector3[3] { new Vector3(358, 2, 0), new Vector3(-2, 2, 0), new Vector3(18, 638, 0) };
         }
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     private bool IsWinLevel44()
@@ -424,8 +418,7 @@ public partial class LevelVectoryManager
             };
         }
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     private bool IsWinLevel45()
@@ -495,8 +488,7 @@ public partial class LevelVectoryManager
         }
 
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     private bool IsWinLevel46()
@@ -591,7 +583,6 @@ public partial class LevelVectoryManager
 
         // The result is computed only after block_list and points have been updated, so the win
         // check and any line drawn afterwards use this layout.
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 }

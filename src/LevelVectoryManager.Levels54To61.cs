@@ -97,8 +97,7 @@ public partial class LevelVectoryManager    {
             points = new Vector3[] { new Vector3(-362, -358, 0), new Vector3(358, -358, 0), new Vector3(358, 2, 0), new Vector3(-2, 2, 0), new Vector3(0, 638, 0) };
         }
 
-        bool result = IsAllBlockWin();
-        return result;
+        return IsAllBlockWin();
     }
 
     private bool IsWinLevel55()
@@ -151,8 +150,7 @@ public partial class LevelVectoryManager    {
             points = new Vector3[] { new Vector3(358, 2, 0), new Vector3(-362, 2, 0), new Vector3(-255, 638, 0) };
         }
 
-        bool result = IsAllBlockWin();
-        return result;
+        return IsAllBlockWin();
     }
 
 
@@ -200,8 +198,7 @@ public partial class LevelVectoryManager    {
                 new Vector3(-2, 362, 0), new Vector3(18, 638, 0) };
         }
 
-        bool result = IsAllBlockWin();
-        return result;
+        return IsAllBlockWin();
     }
 
     private bool IsWinLevel57()
@@ -251,8 +248,7 @@ public partial class LevelVectoryManager    {
             points = new Vector3[] { new Vector3(-2, -358, 0), new Vector3(358, -358, 0), new Vector3(366, 638, 0) };
         }
 
-        bool result = IsAllBlockWin();
-        return result;
+        return IsAllBlockWin();
     }
 
     private bool IsWinLevel58()
@@ -283,8 +279,7 @@ public partial class LevelVectoryManager    {
             points = new Vector3[] { new Vector3(358, 2, 0), new Vector3(-2, 2, 0), new Vector3(-2, 362, 0), new Vector3(358, 362, 0), new Vector3(366, 638, 0) };
         }
 
-        bool result = IsAllBlockWin();
-        return result;
+        return IsAllBlockWin();
     }
 
     private bool IsWinLevel59()
@@ -351,8 +346,7 @@ public partial class LevelVectoryManager    {
             points = new Vector3[] { new Vector3(18, 638, 0) };
         }
 
-        bool result = IsAllBlockWin();
-        return result;
+        return IsAllBlockWin();
     }
 
     private bool IsWinLevel60()
@@ -464,8 +458,7 @@ public partial class LevelVectoryManager    {
 
         }
 
-        bool result = IsAllBlockWin();
-        return result;
+        return IsAllBlockWin();
     }
 
 
@@ -536,8 +529,7 @@ public partial class LevelVectoryManager    {
 
         // IsAllBlockWin is given no arguments, so it must read the block_list and points set
         // above. That means those assignments have to happen before this call.
-        bool result = IsAllBlockWin();
-        return result;
+        return IsAllBlockWin();
     }
 
 }

@@ -629,7 +629,7 @@ public partial class LevelVectoryManager
         }
         
         #endregion
-        return IsAllBlockWin();;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -746,7 +746,7 @@ public partial class LevelVectoryManager
             };
         }
         #endregion
-        return IsAllBlockWin();;
+        return IsAllBlockWin();
     }
    
 }

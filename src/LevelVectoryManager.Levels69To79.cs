@@ -106,8 +106,7 @@ public partial class LevelVectoryManager
 
         // Which blocks are required depends on which branch matched. When none matched, block_list
         // is still empty at this point.
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -199,8 +198,7 @@ public partial class LevelVectoryManager
             };
         }
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -243,8 +241,7 @@ public partial class LevelVectoryManager
                 new Vector3(0f,638f,0f),
             };
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -283,8 +280,7 @@ public partial class LevelVectoryManager
             };
         }
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -348,8 +344,7 @@ public partial class LevelVectoryManager
         }
 
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -442,8 +437,7 @@ public partial class LevelVectoryManager
             };
         }
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -457,8 +451,7 @@ public partial class LevelVectoryManager
         List<BlockScript> blockList = GameWinController.Instance.GetBlockScriptList();
         block_list.Clear();
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -501,8 +494,7 @@ public partial class LevelVectoryManager
                 new Vector3(366f,638f,0f),
             };
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -568,8 +560,7 @@ public partial class LevelVectoryManager
             };
         }
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -636,8 +627,7 @@ public partial class LevelVectoryManager
         }
 
 
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -729,7 +719,6 @@ public partial class LevelVectoryManager
 
         // The result depends only on IsAllBlockWin. The case checks above change only its input
         // and the animation path.
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 }

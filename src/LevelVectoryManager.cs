@@ -59,9 +59,7 @@ public partial class LevelVectoryManager
         // queried.
         for(int i=0;i<block_list.Count;i++)
         {
-            var item = block_list[i];
-            bool isWin = item.IsBlockVectory();
-            if(!isWin)
+            if(!block_list[i].IsBlockVectory())
             {
                 return false;
             }
@@ -331,8 +329,7 @@ public partial class LevelVectoryManager
         }
 
 
-        bool isWin = this.IsAllBlockWin();
-        return isWin ;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -413,10 +410,7 @@ public partial class LevelVectoryManager
             points = new Vector3[3] { new Vector3(358, 2, 0), new Vector3(-2, 2, 0), new Vector3(18, 638, 0) };
 
         }
-        bool isWin = this.IsAllBlockWin();
- 
-
-        return isWin;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -545,10 +539,7 @@ public partial class LevelVectoryManager
 
 
         }
-        bool isWin = IsAllBlockWin();
-   
-
-        return isWin;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -602,7 +593,6 @@ public partial class LevelVectoryManager
             block_list.Add(block4);
             block_list.Add(block7);
             points = new Vector3[1] { new Vector3(18, 638, 0) };
-            points = new Vector3[1] { new Vector3(18, 638, 0) };
 
 
         }
@@ -627,8 +617,7 @@ public partial class LevelVectoryManager
 
 
         }
-        bool isWin = IsAllBlockWin();
-        return isWin;
+        return IsAllBlockWin();
     }
 
     /// <summary>
@@ -749,9 +738,6 @@ public partial class LevelVectoryManager
 
 
         }
-        bool isWin = IsAllBlockWin();
-  
-
-        return isWin;
+        return IsAllBlockWin();
     }
 }
