@@ -109,7 +109,6 @@ public class BlockScript : MonoBehaviour {
 
     private void OnBlockDragEnd(GameObject target, object eventData, object[] _params)
     {
-        PointerEventData pedata = eventData as PointerEventData;
         // Clears the running total and unlocks, so the next drag can swap again.
         delta_vector = new Vector2(0, 0);
         DRAG_LOCK = false;

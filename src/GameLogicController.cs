@@ -83,7 +83,7 @@ public class GameLogicController : MonoBehaviour {
         for (int row_i = 0; row_i < MyClass.ROW_NUM; row_i++) {
             for (int col_j = 0; col_j < MyClass.COL_NUM; col_j++) {
                 //根据棋盘的布局生成相应数量的预制体对象
-                GameObject obj = GameObject.Instantiate (block_prefab) as GameObject;
+                GameObject obj = GameObject.Instantiate (block_prefab);
                 obj.name = "block_" + index;
                 obj.transform.SetParent (chess_parent);
                 obj.transform.localScale = Vector3.one;
@@ -221,8 +221,7 @@ public class GameLogicController : MonoBehaviour {
     /// 更新池子中的数据
     /// </summary>
     private void RefreshBlocksArray (ref BlockScript b1, ref BlockScript b2) {
-        BlockScript temp = new BlockScript ();
-        temp = b1;
+        BlockScript temp = b1;
         b1 = b2;
         b2 = temp;
     }
@@ -245,7 +244,7 @@ public class GameLogicController : MonoBehaviour {
     public void RefreshAllBlocksPosition () {
         for (int i = 0; i < 3; i++) {
             for (int j = 0; j < 3; j++) {
-                BlockScript scriptTemp = blocks_array[i, j].GetComponent<BlockScript> ();
+                BlockScript scriptTemp = blocks_array[i, j];
                 scriptTemp.UpdateBlockCurrentPos (scriptTemp.rowIndex, scriptTemp.colIndex);
             }
         }

@@ -215,8 +215,7 @@ public class MainUIController : MonoBehaviour {
 			delegate(GameObject a, object b, object[] c) {
 				// Toggles the panel's current visibility: if it is shown, it is hidden, and the
 				// other way round.
-				bool aaa = tools_panel.activeInHierarchy;
-				tools_panel.SetActive (!aaa);
+				tools_panel.SetActive (!tools_panel.activeInHierarchy);
 			});
         EventListener.Get(trophy_button).SetEventListener(E_TouchType.OnClick,OnTrophyClick);
         EventListener.Get(hammer_button).SetEventListener(E_TouchType.OnClick,OnHammerClick);
@@ -439,7 +438,7 @@ public class MainUIController : MonoBehaviour {
         if (_random == 3)
         {
             award_hammer.transform.DOScale(0.8f, 1).SetDelay(award_time).SetLoops(-1, LoopType.Yoyo);
-            award_clock.DOFade(0, 1).SetDelay(award_time); ;
+            award_clock.DOFade(0, 1).SetDelay(award_time);
             award_trophy.DOFade(0, 1).SetDelay(award_time);
         }
     }

@@ -21,8 +21,8 @@ public class ScreenAdaptor : MonoBehaviour {
         // A zero original size would divide by zero, so nothing is changed until both sides are
         // set.
         if (_Rect == null||_Original.x==0||_Original.y==0) return;
-		float ratioX = (float)Screen.width / _Original.x;
-		float ratioY = (float)Screen.height / _Original.y;
+		float ratioX = Screen.width / _Original.x;
+		float ratioY = Screen.height / _Original.y;
 	    float scale ,cutX , moveX, moveY ,fillHeight,fillWidth;
 		if (isEnable) {
 		    // The smaller ratio is used so the whole original fits. Example: original 1080x1920 on
