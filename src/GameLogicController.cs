@@ -242,8 +242,8 @@ public class GameLogicController : MonoBehaviour {
     /// 动态更新彼此方块的坐标位置
     /// </summary>
     public void RefreshAllBlocksPosition () {
-        for (int i = 0; i < 3; i++) {
-            for (int j = 0; j < 3; j++) {
+        for (int i = 0; i < MyClass.ROW_NUM; i++) {
+            for (int j = 0; j < MyClass.COL_NUM; j++) {
                 BlockScript scriptTemp = blocks_array[i, j];
                 scriptTemp.UpdateBlockCurrentPos (scriptTemp.rowIndex, scriptTemp.colIndex);
             }
@@ -267,8 +267,8 @@ public class GameLogicController : MonoBehaviour {
             return;
         } else {
             int index = Convert.ToInt32 (MadLevel.arguments);
-            Debug.Log ("STEP:" + 5 * index);
-            for (int i = 0; i < 5 * index; i++) {
+            Debug.Log ("STEP:" + StringUtils.STEP_NUM * index);
+            for (int i = 0; i < StringUtils.STEP_NUM * index; i++) {
                 // RandomIndex never returns the previous direction, so two steps in a row never go
                 // the same way. The default case leaves dir at zero, but Range(0,4) only yields 0
                 // to 3.

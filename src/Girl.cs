@@ -109,17 +109,17 @@ public class Girl : MonoBehaviour
     {
         // girl_point codes are 1 for left, 3 for middle and 2 for right. Any other value leaves
         // position and girlPos unchanged.
-        if (girl_point == 1)
+        if (girl_point == StringUtils.GIRL_LEFT)
         {
             transform.localPosition = new Vector3(left, transform.localPosition.y);//      女孩在左边时候的x坐标
             girlPos = GirlPos.Left;
         }
-        else if (girl_point == 3)
+        else if (girl_point == StringUtils.GIRL_MIDDLE)
         {
             transform.localPosition = new Vector3(middle, transform.localPosition.y);//      女孩在中间时候的x坐标
             girlPos = GirlPos.Middle;
         }
-        else if (girl_point == 2)
+        else if (girl_point == StringUtils.GIRL_RIGHT)
         {
             girlPos = GirlPos.Right;          
             transform.localPosition = new Vector3(right, transform.localPosition.y);//      女孩在右边时候的x坐标
@@ -147,15 +147,15 @@ public class Girl : MonoBehaviour
     {
         if (dir == GIRL_LEFT)//-1
         {
-            girl_point = 1;
+            girl_point = StringUtils.GIRL_LEFT;
         }
         if (dir == GIRL_MIDDLE)//0
         {
-            girl_point = 3;
+            girl_point = StringUtils.GIRL_MIDDLE;
         }
         if (dir == GIRL_RIGHT)//1
         {
-            girl_point = 2;
+            girl_point = StringUtils.GIRL_RIGHT;
         }
     }
 
