@@ -131,9 +131,9 @@ public class BlockScript : MonoBehaviour {
         }
     }
 
-    private void TranslateBlock(Vector2 temp)
+    private void TranslateBlock(Vector2 delta)
     {
-        Vector3 move_vector3 = GetMoveBlockVector3(temp);
+        Vector3 move_vector3 = GetMoveBlockVector3(delta);
         // The threshold is checked against this frame's delta, not the running total. A frame
         // delta of (20, 3) passes, but a slow drag of 5 units a frame never swaps. move_dir_state
         // holds one value, so at most one branch runs.
@@ -235,14 +235,14 @@ public class BlockScript : MonoBehaviour {
     /// <summary>
     /// 移动不可见的方块
     /// </summary>
-    public void TranslateHideBlock(Vector2 temp)
+    public void TranslateHideBlock(Vector2 delta)
     {
         // Only hidden tiles move this way.
         if (!HideFlag)
         {
             return;
         }
-        move_dir_state = GetHideBlockDir(temp);
+        move_dir_state = GetHideBlockDir(delta);
         if (move_dir_state == BlockMoveDir.LEFT && !GameLogicController.Instance.IsHideBlockCanMove(this))
         {
             BlockScript be_block = GameLogicController.Instance.blocks_array[rowIndex, colIndex];
@@ -322,10 +322,10 @@ public class BlockScript : MonoBehaviour {
     {
         // Row and column are packed as (x, y) to match the entries of vectory_pos_list. An empty
         // list gives false.
-        Vector2 temp = new Vector2(rowIndex, colIndex);
+        Vector2 cell = new Vector2(rowIndex, colIndex);
         foreach(Vector2 item in vectory_pos_list)
         {
-            if(temp == item)
+            if(cell == item)
             {
                 return true;
             }

@@ -64,7 +64,7 @@ public class GameLogicController : MonoBehaviour {
     /// Holds the last shuffle direction picked by RandomIndex. The value -1 matches none of 0..3,
     /// so the first pick may be any direction.
     /// </summary>
-    private int tempIndex = -1;
+    private int lastRandomIndex = -1;
     void Start () {
         moveType = 1;
     }
@@ -90,9 +90,9 @@ public class GameLogicController : MonoBehaviour {
                 BlockScript script = obj.GetComponent<BlockScript> ();
                 script.UpdateBlockCurrentPos (row_i, col_j);
                 int mType = level_list[index];
-                string ss = "block_" + mType;
+                string spriteName = "block_" + mType;
                 //将对象的子Image更新为相应的图片
-                script.UpdateChildImageSprite (ss);
+                script.UpdateChildImageSprite (spriteName);
 
                 //将对象存入对应的列表
                 if (mType == 99) {
@@ -272,7 +272,7 @@ public class GameLogicController : MonoBehaviour {
                 // RandomIndex never returns the previous direction, so two steps in a row never go
                 // the same way. The default case leaves dir at zero, but Range(0,4) only yields 0
                 // to 3.
-                int randomIndex = RandomIndex (tempIndex);
+                int randomIndex = RandomIndex (lastRandomIndex);
                 Vector2 dir = Vector2.zero;
                 switch (randomIndex) {
                     case 0:
@@ -302,12 +302,12 @@ public class GameLogicController : MonoBehaviour {
     /// <summary>
     /// 产生不重复随机数
     /// </summary>
-    private int RandomIndex (int temp) {
+    private int RandomIndex (int lastIndex) {
         int index = UnityEngine.Random.Range (0, 4);
-        if (temp == index) {
-            return RandomIndex (temp);
+        if (lastIndex == index) {
+            return RandomIndex (lastIndex);
         }
-        tempIndex = index;
+        lastRandomIndex = index;
         return index;
     }
 

@@ -14,8 +14,8 @@ public class GameWinController : MonoBehaviour {
     //游戏中的方块集合
     private List<BlockScript> block_list = new List<BlockScript>();
 
-    //游戏是否胜利
-    private bool IsWin = false;
+    //游戏是否结束（胜利或时间用完）
+    private bool isGameOver = false;
     //是否触发彩蛋
     private bool isTrophy = false;
 
@@ -59,22 +59,22 @@ public class GameWinController : MonoBehaviour {
     }
 
     /// <summary>
-    /// IsWin latches after either branch runs, so neither fires again. The win is checked first, so
-    /// a win and a time-up in the same step count as a win.
+    /// isGameOver latches after either branch runs, so neither fires again. The win is checked
+    /// first, so a win and a time-up in the same step count as a win.
     /// </summary>
     void FixedUpdate()
     {
-        if (IsPlayerWinGame() && IsWin == false)
+        if (IsPlayerWinGame() && isGameOver == false)
         {
-            this.IsWin = !this.IsWin;
+            this.isGameOver = !this.isGameOver;
             Debug.Log("游戏胜利");
             TimerCountDown.Instance.Pause();
             MainUIController.Instance.ShowMaskPanel(true);
             Girl.Instance.WalkToMailbox(ShowVectoryPanel);
         }
-        if (TimerCountDown.Instance.GetTimeUp() && IsWin == false)
+        if (TimerCountDown.Instance.GetTimeUp() && isGameOver == false)
         {
-            this.IsWin = !this.IsWin;
+            this.isGameOver = !this.isGameOver;
             MainUIController.Instance.ShowFailPanel();
             Debug.Log("游戏失败");
         }

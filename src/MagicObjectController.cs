@@ -75,8 +75,8 @@ public class MagicObjectController {
     public bool GetBoom() {
         return isBoom;
     }
-    public void SetBoom(bool temp = true) {
-        isBoom = temp;
+    public void SetBoom(bool isTrue = true) {
+        isBoom = isTrue;
     }
 
     public void AddClockNum() {

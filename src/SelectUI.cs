@@ -72,13 +72,13 @@ public class SelectUI : MonoBehaviour {
     /// Starting at -1 makes the first FixedUpdate run SwapSprite whenever the draggable reports
     /// page 0 or higher.
     /// </summary>
-    int temp = -1;
+    int shown_page_index = -1;
     void FixedUpdate()
     {
-        if (mad_drag.dragStopCurrentIndex != temp)
+        if (mad_drag.dragStopCurrentIndex != shown_page_index)
         {
             SwapSprite();
-            temp = mad_drag.dragStopCurrentIndex;
+            shown_page_index = mad_drag.dragStopCurrentIndex;
         }
     }
 

@@ -162,7 +162,7 @@ public class StringUtils{
     //***** limit *******////
     public const string clock_num = "t1";
     public const string hammer_num = "t2";
-    public const string level_num= "t3";
+    public const string trophy_num= "t3";
 
     //******Resources*******//
     //bg
