@@ -20,7 +20,7 @@ public class Boy : MonoBehaviour
                 obj.AddComponent<Boy>();
                 Debug.LogError("Boy Instance  is null，already created..");
             }
-            return Boy._instance;
+            return _instance;
         }
     }
 

@@ -20,7 +20,7 @@ public class Girl : MonoBehaviour
                 obj.AddComponent<Girl>();
                 Debug.LogError("Girl Instance  is null，already created..");
             }
-            return Girl._instance;
+            return _instance;
         }
     }
 

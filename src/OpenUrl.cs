@@ -2,7 +2,7 @@ using UnityEngine;
 /// <summary>
 /// 控制URL 打开
 /// </summary>
-public class OpenUrl : UnityEngine.MonoBehaviour {
+public class OpenUrl : MonoBehaviour {
 
     public string Url;
 	// Use this for initialization
@@ -10,7 +10,7 @@ public class OpenUrl : UnityEngine.MonoBehaviour {
         EventListener.Get(transform).SetEventListener(E_TouchType.OnClick, OnUrlClick);
 	}
 
-    void OnUrlClick(UnityEngine.GameObject target, object eventData, object[] _params) {
-        UnityEngine.Application.OpenURL("http://"+Url);
+    void OnUrlClick(GameObject target, object eventData, object[] _params) {
+        Application.OpenURL("http://"+Url);
     }
 }

@@ -103,7 +103,7 @@ public class StartUI : MonoBehaviour {
         }
         // The bool callback handles the video result (10 hammers when finished). The no-argument
         // callback is the fallback offer (3 hammers).
-        AdsUtils.Ads.Instance.AutoShowAds(ShowGiftVideoTips,ShowGiftInnerTips);
+        Ads.Instance.AutoShowAds(ShowGiftVideoTips,ShowGiftInnerTips);
 
 
     }

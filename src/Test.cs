@@ -27,7 +27,7 @@ public class Test : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		// Only the keypad Enter key triggers this, not the main Return key.
-		if(UnityEngine.Input.GetKeyUp(UnityEngine.KeyCode.KeypadEnter))
+		if(Input.GetKeyUp(KeyCode.KeypadEnter))
 		{
 			string number = input_field.text;
 			MadLevel.LoadLevelByName("level_"+number);
