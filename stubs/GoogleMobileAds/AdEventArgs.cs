@@ -1,4 +1,4 @@
-// Plain stand-in for the ad service (GoogleMobileAds.Api): the event arguments the first commit's ad interfaces name.
+// Plain stand-in for the ad service (GoogleMobileAds.Api): the event arguments the ad interfaces in src/GoogleMobileAds name.
 using System;
 
 namespace GoogleMobileAds.Api
